@@ -1,0 +1,3 @@
+namespace Node.Core.UI.Base {
+    public class ClientPageBase : System.Web.UI.Page {}
+}
